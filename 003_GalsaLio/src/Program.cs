@@ -92,28 +92,28 @@ internal class Program
                 {
                     switch (resToolBox)
                     {
-                        case LegacyTools.Status_LicenceRead.Error_Pathto_Pool_NotExist:
+                        case LegacyTools.Status_LicenceRead.PoolPathNotFound:
                             Console.WriteLine("Error Path to Pool not found: " + poolPath);
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_Pathto_Liz_NotExist:
+                        case LegacyTools.Status_LicenceRead.BinPathNotFond:
                             Console.WriteLine("Error Path to Liz/Bin not found: " + actualFolderPath);
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_Pathto_Target_NotExist:
+                        case LegacyTools.Status_LicenceRead.TmpTargetPathNotFound:
                             Console.WriteLine("Error Path to Temp/Target not found: " + tempCopyPath);
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_During_Unpacking:
+                        case LegacyTools.Status_LicenceRead.CouldNotUnpack:
                             Console.WriteLine("Licence at " + actualFolderPath + " could not be unpacked");
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_During_Copying:
+                        case LegacyTools.Status_LicenceRead.LicenceCouldNotBeCopied:
                             Console.WriteLine("Licence at " + actualFolderPath + " could not be copied to " + tempCopyPath);
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_File_NotFound:
+                        case LegacyTools.Status_LicenceRead.OriginalLicenceFileNotFound:
                             Console.WriteLine("LicenceFile was not found at " + actualFolderPath);
                             break;
-                        case LegacyTools.Status_LicenceRead.Error_Unhandled:
+                        case LegacyTools.Status_LicenceRead.ToolBoxError_CouldNotLoadDlls:
                             Console.WriteLine("LegacyTools.PMIBB30ToolBox exceptions");
                             break;
-                        case LegacyTools.Status_LicenceRead.Success:
+                        case LegacyTools.Status_LicenceRead.NoError:
                         default:
                             wasError = false;
                             break;
