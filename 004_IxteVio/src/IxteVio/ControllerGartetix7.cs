@@ -21,7 +21,7 @@ namespace IxteVio
       string lMainTable, lTranslationsTable, lStrForSQLCmd;
       lMainTable = "BBLEvw_Verwaltung";
       lTranslationsTable = "BBLEvw_Verwaltung_Sx";
-      var lConnection = Controller.CreateDatabaseConnection();
+      var lConnection = Controller.CreateDatabaseConnection(0, aUsePG_AW_BBTable: true);
       // The INNER JOIN keeps only main rows that have at least one translation row. A main row
       // with no match in the _Sx table is not returned, and a main row with three translations
       // gives three entries. The parentheses around the join are accepted by both OleDb file
@@ -57,18 +57,18 @@ namespace IxteVio
           lCurEntry.LEvw_Code = Controller.GetTableString(lReader, "LEvw_Code", "");
           lCurEntry.LEvw_Erst_Firma = Controller.GetTableString(lReader, "LEvw_Erst_Firma", "");
           lCurEntry.LEvw_Erst_Person = Controller.GetTableString(lReader, "LEvw_Erst_Person", "");
-          lCurEntry.LEvw_Erst_Datum = Controller.GetTableDateTime(lReader, "LEvw_Erst_Datum", DefaultValue: DateTime.MinValue);
+          lCurEntry.LEvw_Erst_Datum = Controller.GetTableDateTime(lReader, "LEvw_Erst_Datum", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_cr_U_Nr = Controller.GetTableInt(lReader, "LEvw_cr_U_Nr", 0);
           lCurEntry.LEvw_cr_U_P = Controller.GetTableString(lReader, "LEvw_cr_U_P", "");
           lCurEntry.LEvw_cr_U_F = Controller.GetTableString(lReader, "LEvw_cr_U_F", "");
-          lCurEntry.LEvw_cr_U_D = Controller.GetTableDateTime(lReader, "LEvw_cr_U_D", DefaultValue: DateTime.MinValue);
+          lCurEntry.LEvw_cr_U_D = Controller.GetTableDateTime(lReader, "LEvw_cr_U_D", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_op_rw = Controller.GetTableInt(lReader, "LEvw_op_rw", 0);
           lCurEntry.LEvw_op_rw_UN = Controller.GetTableInt(lReader, "LEvw_op_rw_UN", 0);
           lCurEntry.LEvw_op_rw_DL = Controller.GetTableInt(lReader, "LEvw_op_rw_DL", 0);
           lCurEntry.LEvw_op_rw_T = Controller.GetTableInt(lReader, "LEvw_op_rw_T", 0);
           lCurEntry.LEvw_Loeschflag = Controller.GetTableInt(lReader, "LEvw_Loeschflag", 0);
           lCurEntry.LEvw_op_ro = Controller.GetTableInt(lReader, "LEvw_op_ro", 0);
-          lCurEntry.LEvw_op_ro_D = Controller.GetTableDateTime(lReader, "LEvw_op_ro_D", DefaultValue: DateTime.MinValue);
+          lCurEntry.LEvw_op_ro_D = Controller.GetTableDateTime(lReader, "LEvw_op_ro_D", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_i01 = Controller.GetTableInt(lReader, "LEvw_i01", 0);
           lCurEntry.LEvw_i02 = Controller.GetTableInt(lReader, "LEvw_i02", 0);
           lCurEntry.LEvw_i03 = Controller.GetTableInt(lReader, "LEvw_i03", 0);
@@ -92,11 +92,11 @@ namespace IxteVio
           lCurEntry.LEvw_i18 = Controller.GetTableInt(lReader, "LEvw_i18", 0);
           lCurEntry.LEvw_i19 = Controller.GetTableInt(lReader, "LEvw_i19", 0);
           lCurEntry.LEvw_i20 = Controller.GetTableInt(lReader, "LEvw_i20", 0);
-          lCurEntry.LEvw_t01 = Controller.GetTableDateTime(lReader, "LEvw_t01", DefaultValue: DateTime.MinValue);
+          lCurEntry.LEvw_t01 = Controller.GetTableDateTime(lReader, "LEvw_t01", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_01 = Controller.GetTableString(lReader, "LEvw_x30_01", "");
-          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", DefaultValue: DateTime.MinValue);
-          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", DefaultValue: DateTime.MinValue);
-          lCurEntry.LEvw_t03 = Controller.GetTableDateTime(lReader, "LEvw_t03", DefaultValue: DateTime.MinValue);
+          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_t03 = Controller.GetTableDateTime(lReader, "LEvw_t03", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_03 = Controller.GetTableString(lReader, "LEvw_x30_03", "");
           lCurEntry.LEvw_d01 = Controller.GetTableDouble(lReader, "LEvw_d01", 0.0);
           lCurEntry.LEvw_d02 = Controller.GetTableDouble(lReader, "LEvw_d02", 0.0);
@@ -147,7 +147,7 @@ namespace IxteVio
       string lMainTable, lTranslationsTable, lStrForSQLCmd;
       lMainTable = "BBLEih_Inhalt";
       lTranslationsTable = "BBLEih_Inhalt_Sx";
-      var lConnection = Controller.CreateDatabaseConnection();
+      var lConnection = Controller.CreateDatabaseConnection(0, aUsePG_AW_BBTable: true);
       // Contents without a translation row are left out by the INNER JOIN. A content row with
       // several languages appears once per language.
       lStrForSQLCmd = "SELECT " + lMainTable + ".*, " + lTranslationsTable + ".* FROM (" + lMainTable + " INNER JOIN " + lTranslationsTable + " ON " + lMainTable + ".LEih_ID = " + lTranslationsTable + ".LEih_IDs)";
@@ -235,7 +235,7 @@ namespace IxteVio
       string lMainTable, lTranslationsTable, lStrForSQLCmd;
       lMainTable = "BBDBiD_Datenblock";
       lTranslationsTable = "BBDBiD_Datenblock_Sx";
-      var lConnection = Controller.CreateDatabaseConnection();
+      var lConnection = Controller.CreateDatabaseConnection(0, aUsePG_AW_BBTable: true);
       // The join key is DBiD_ID in the main table and DBiD_IDs in the translation table. The
       // differing names mean the two ID columns do not collide in the combined row.
       lStrForSQLCmd = "SELECT " + lMainTable + ".*, " + lTranslationsTable + ".* FROM (" + lMainTable + " INNER JOIN " + lTranslationsTable + " ON " + lMainTable + ".DBiD_ID = " + lTranslationsTable + ".DBiD_IDs)";
@@ -324,9 +324,9 @@ namespace IxteVio
           lCurEntry.DBiD_d01 = Controller.GetTableDouble(lReader, "DBiD_d01", 0);
           lCurEntry.DBiD_d02 = Controller.GetTableDouble(lReader, "DBiD_d02", 0);
           lCurEntry.DBiD_d03 = Controller.GetTableDouble(lReader, "DBiD_d03", 0);
-          lCurEntry.DBiD_t01 = Controller.GetTableDateTime(lReader, "DBiD_t01", DefaultValue: DateTime.MinValue);
-          lCurEntry.DBiD_t02 = Controller.GetTableDateTime(lReader, "DBiD_t02", DefaultValue: DateTime.MinValue);
-          lCurEntry.DBiD_t03 = Controller.GetTableDateTime(lReader, "DBiD_t03", DefaultValue: DateTime.MinValue);
+          lCurEntry.DBiD_t01 = Controller.GetTableDateTime(lReader, "DBiD_t01", aDefautlValue: DateTime.MinValue);
+          lCurEntry.DBiD_t02 = Controller.GetTableDateTime(lReader, "DBiD_t02", aDefautlValue: DateTime.MinValue);
+          lCurEntry.DBiD_t03 = Controller.GetTableDateTime(lReader, "DBiD_t03", aDefautlValue: DateTime.MinValue);
           lCurEntry.DBiD_x30_1 = Controller.GetTableString(lReader, "DBiD_x30_1", "");
           lCurEntry.DBiD_x32_1 = Controller.GetTableString(lReader, "DBiD_x32_1", "");
           lCurEntry.DBiD_x30_2 = Controller.GetTableString(lReader, "DBiD_x30_2", "");
@@ -368,7 +368,7 @@ namespace IxteVio
       string lMainTable, lTranslationsTable, lStrForSQLCmd;
       lMainTable = "BBDBiDf_Felder";
       lTranslationsTable = "BBDBiDf_Felder_Sx";
-      var lConnection = Controller.CreateDatabaseConnection();
+      var lConnection = Controller.CreateDatabaseConnection(0, aUsePG_AW_BBTable: true);
       // The main table is read alone, without a join, so the number of entries equals the number
       // of field rows, not field-translation pairs.
       lStrForSQLCmd = "SELECT * FROM " + lMainTable;
