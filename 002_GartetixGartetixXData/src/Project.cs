@@ -673,7 +673,7 @@ namespace Gartetix.GartetixX.Data
 
 					foreach (var lFolder in lSourceProject.Folders)
 					{
-						var lCopyFolder = Gartetix.GartetixX.Data.Folder.DeepCopy(aEnvironment, aContext, lFolder.FolderID, lSourceProject.ProjectID, aIncludeChilds, aApplyDisabledFlags);
+						var lCopyFolder = Gartetix.GartetixX.Data.Folder.DeepCopy(aEnvironment, aContext, lFolder.FolderID, lCopyProject.ProjectID, aIncludeChilds, aApplyDisabledFlags);
 						if (lCopyFolder != null)
 						{
 							lCopyProject.Folders.Add(lCopyFolder);

@@ -704,7 +704,7 @@ namespace Gartetix.GartetixX.Data
                         // A template with the same name in the target project is reused. Only when
                         // no such template exists is the source template deep-copied and moved to
                         // the target project.
-                        var lNewReportItemTextblockForRoot = aContext.TextBlockTemplates.AsNoTracking()
+                        var lNewReportItemTextblockForRoot = aContext.TextBlockTemplates
                             .FirstOrDefault(s => s.ProjectID == aTargetProjectId
                             && s.TextBlockTemplateName == lSourceCollection.ReportItemTextblockForRoot.TextBlockTemplateName);
                         if (lNewReportItemTextblockForRoot == null)
@@ -724,7 +724,7 @@ namespace Gartetix.GartetixX.Data
 
                     if (lSourceCollection.ReportItemTextblockForItemsThatAreNotRootID.HasValue && lSourceCollection.ReportItemTextblockForItemsThatAreNotRoot != null)
                     {
-                        var lNewReportItemTextblockForItemsThatAreNotRoot = aContext.TextBlockTemplates.AsNoTracking()
+                        var lNewReportItemTextblockForItemsThatAreNotRoot = aContext.TextBlockTemplates
                             .FirstOrDefault(s => s.ProjectID == aTargetProjectId
                             && s.TextBlockTemplateName == lSourceCollection.ReportItemTextblockForItemsThatAreNotRoot.TextBlockTemplateName);
                         if (lNewReportItemTextblockForItemsThatAreNotRoot == null)
@@ -747,7 +747,7 @@ namespace Gartetix.GartetixX.Data
                     // another copy, and the last one assigned wins.
                     if (lSourceCollection.ReportItemTextblockForItemsThatAreNotRootID.HasValue && lSourceCollection.ReportItemTextblockForItemsThatAreNotRoot != null)
                     {
-                        var lNewReportItemTextblockForItemsThatAreNotRoot = aContext.TextBlockTemplates.AsNoTracking()
+                        var lNewReportItemTextblockForItemsThatAreNotRoot = aContext.TextBlockTemplates
                             .FirstOrDefault(s => s.ProjectID == aTargetProjectId
                             && s.TextBlockTemplateName == lSourceCollection.ReportItemTextblockForItemsThatAreNotRoot.TextBlockTemplateName);
                         if (lNewReportItemTextblockForItemsThatAreNotRoot == null)
@@ -829,6 +829,7 @@ namespace Gartetix.GartetixX.Data
                                 if (lNewChapter != null)
                                 {
                                     lNewChapters.Add(lNewChapter);
+                                    lCollectionCopy.Chapters.Add(lNewChapter);
                                 }
                             }
                         }

@@ -1,0 +1,41 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Gartetix.GartetixX.Data
+{
+	/// <summary>
+	/// A default text block of the reports of a report collection.
+	/// </summary>
+	public class ReportCollectionDefaultTextblock : DefaultTextblockBase
+	{
+		#region ReportCollectionDefaultTextblockID
+
+		/// <summary>
+		/// The ReportCollectionDefaultTextblockID column in table ReportCollectionDefaultTextblocks.
+		/// </summary>
+		public int ReportCollectionDefaultTextblockID { get; set; }
+
+		/// <inheritdoc/>
+		[NotMapped]
+		public override int ID => ReportCollectionDefaultTextblockID;
+
+		#endregion
+
+		#region ReportCollection relations
+
+		public ReportCollection ReportCollection { get; set; }
+
+		#endregion
+
+		#region DeepCopy
+
+		/// <summary>
+		/// Copies a text block into project aTargetProjectId (see DefaultTextblockBase.CopyTextblock).
+		/// </summary>
+		public static ReportCollectionDefaultTextblock DeepCopy(CurrentUserEnvironment aEnvironment, Entities aContext, int aSourceTextblockId, int aTargetProjectId)
+		{
+			return CopyTextblock<ReportCollectionDefaultTextblock>(aEnvironment, aContext, aSourceTextblockId, s => s.ReportCollectionDefaultTextblockID == aSourceTextblockId, aTargetProjectId);
+		}
+
+		#endregion
+	}
+}
