@@ -1,7 +1,8 @@
 // Stand-in for SQL Server, which can't be had on these machines. It speaks just enough of SQL
-// Server's TDS protocol for System.Data.SqlClient and runs each SQL statement on SQLite: the
-// database named at login is the file <data folder>/<name>.db. Sign-in is not rebuilt (any user
-// and password are accepted) and there is no TLS. Start: SqlServer <port> <data folder>
+// Server's TDS protocol for System.Data.SqlClient and runs each SQL statement on SQLite, rewritten
+// from T-SQL as far as Entity Framework 6 needs it (SqlTranslator): the database named at login is
+// the file <data folder>/<name>.db, master an empty one in memory. Sign-in is not rebuilt (any
+// user and password are accepted) and there is no TLS. Start: SqlServer <port> <data folder>
 using System;
 using System.IO;
 using System.Threading;

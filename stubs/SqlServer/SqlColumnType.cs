@@ -7,10 +7,12 @@ namespace SqlServer
     internal enum SqlColumnType
     {
         Int,
+        BigInt,
         SmallInt,
         Float,
         DateTime,
         Bit,
         NVarChar,
+        VarBinary,
     }
 }

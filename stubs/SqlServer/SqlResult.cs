@@ -12,7 +12,8 @@ namespace SqlServer
         public string[] Names { get; set; } = new string[0];
         public SqlColumnType[] Types { get; set; } = new SqlColumnType[0];
         /// <summary>
-        /// Values as int, short, double, DateTime, bool or string after Types; null for NULL.
+        /// Values as int, long, short, double, DateTime, bool, string or byte[] after Types; null
+        /// for NULL.
         /// </summary>
         public List<object[]> Rows { get; } = new List<object[]>();
         public int RowsAffected { get; set; } = -1;

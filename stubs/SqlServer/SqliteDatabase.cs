@@ -3,23 +3,62 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServer
 {
     /// <summary>
-    /// One session's connection to a database, the SQLite file &lt;data folder&gt;/&lt;name&gt;.db.
-    /// Runs the SQL it is handed and gives back the results with SQL Server's types and errors.
+    /// One session's connection to a database, the SQLite file &lt;data folder&gt;/&lt;name&gt;.db
+    /// (master: an empty database in memory). Runs the SQL it is handed, rewritten by
+    /// SqlTranslator, and gives back the results with SQL Server's types and errors.
     /// </summary>
     internal class SqliteDatabase : IDisposable
     {
-        private readonly SqliteConnection _connection;
+        /// <summary>
+        /// What SQLite names a result column that has no declared type.
+        /// </summary>
+        private static readonly string[] Undeclared = { "INTEGER", "REAL", "TEXT", "BLOB" };
 
-        private SqliteDatabase(string aFile)
+        /// <summary>
+        /// The .NET type of the values of each SQL Server type.
+        /// </summary>
+        private static readonly Dictionary<SqlColumnType, Type> ClrTypes = new Dictionary<SqlColumnType, Type>
         {
+            [SqlColumnType.Int] = typeof(int),
+            [SqlColumnType.BigInt] = typeof(long),
+            [SqlColumnType.SmallInt] = typeof(short),
+            [SqlColumnType.Float] = typeof(double),
+            [SqlColumnType.DateTime] = typeof(DateTime),
+            [SqlColumnType.Bit] = typeof(bool),
+            [SqlColumnType.NVarChar] = typeof(string),
+            [SqlColumnType.VarBinary] = typeof(byte[]),
+        };
+
+        private readonly SqliteConnection _connection;
+        private readonly string _dataFolder;
+
+        private SqliteDatabase(string aDataFolder, string aFile)
+        {
+            _dataFolder = aDataFolder;
             _connection = new SqliteConnection("Data Source=" + aFile + ";Mode=ReadWrite;Pooling=False");
             _connection.Open();
+            using (var lCommand = _connection.CreateCommand())
+            {
+                lCommand.CommandText = SqlTranslator.TypedNull;
+                lCommand.ExecuteNonQuery();
+            }
+            _connection.CreateFunction("databases", () => "[\"" + string.Join("\",\"", DatabaseNames()) + "\"]");
+            _connection.CreateFunction("db_id", (string aName) => DatabaseNames().FindIndex(n => string.Equals(n, aName, StringComparison.OrdinalIgnoreCase)) is int i && i >= 0 ? i + 1 : (int?)null);
+        }
+
+        /// <summary>
+        /// master, then the databases of the data folder.
+        /// </summary>
+        private List<string> DatabaseNames()
+        {
+            return new[] { "master" }.Concat(Directory.GetFiles(_dataFolder, "*.db").Select(Path.GetFileNameWithoutExtension)).ToList();
         }
 
         /// <summary>
@@ -27,37 +66,48 @@ namespace SqlServer
         /// </summary>
         public static SqliteDatabase Open(string aDataFolder, string aName)
         {
-            var lFile = Path.Combine(aDataFolder, aName + ".db");
-            return File.Exists(lFile) ? new SqliteDatabase(lFile) : null;
+            if (string.Equals(aName, "master", StringComparison.OrdinalIgnoreCase))
+            {
+                return new SqliteDatabase(aDataFolder, ":memory:");
+            }
+            var lFile = FileOf(aDataFolder, aName);
+            return File.Exists(lFile) ? new SqliteDatabase(aDataFolder, lFile) : null;
+        }
+
+        private static string FileOf(string aDataFolder, string aName)
+        {
+            return Path.Combine(aDataFolder, aName + ".db");
+        }
+
+        /// <summary>
+        /// Begins a transaction, for the transaction manager's request.
+        /// </summary>
+        public void BeginTransaction()
+        {
+            Execute("BEGIN", null);
+        }
+
+        /// <summary>
+        /// Commits (aCommit) or rolls back the transaction begun.
+        /// </summary>
+        public void EndTransaction(bool aCommit)
+        {
+            Execute(aCommit ? "COMMIT" : "ROLLBACK", null);
         }
 
         /// <summary>
         /// Runs a batch: one result per statement that gives rows, else one with the rows
-        /// affected. A failure throws SqlServerError.
+        /// affected. aParameters (names with @) are bound where the statements use them. A
+        /// failure throws SqlServerError.
         /// </summary>
-        public List<SqlResult> Execute(string aSql)
+        public List<SqlResult> Execute(string aSql, List<KeyValuePair<string, object>> aParameters)
         {
             var lResults = new List<SqlResult>();
             try
             {
-                using (var lCommand = _connection.CreateCommand())
+                foreach (var lStatement in SqlTranslator.Split(aSql))
                 {
-                    lCommand.CommandText = aSql;
-                    using (var lReader = lCommand.ExecuteReader())
-                    {
-                        do
-                        {
-                            if (lReader.FieldCount > 0)
-                            {
-                                lResults.Add(ReadResult(lReader));
-                            }
-                        }
-                        while (lReader.NextResult());
-                        if (lResults.Count == 0)
-                        {
-                            lResults.Add(new SqlResult { RowsAffected = lReader.RecordsAffected });
-                        }
-                    }
+                    Run(lStatement, aParameters, lResults);
                 }
             }
             catch (SqliteException ex)
@@ -72,26 +122,118 @@ namespace SqlServer
             return lResults;
         }
 
-        private static SqlResult ReadResult(SqliteDataReader aReader)
+        /// <summary>
+        /// Runs one statement into aResults: IF ... ELSE by its condition, execute sp_executesql
+        /// by its SQL, create and drop database on the data folder, the others on SQLite as
+        /// SqlTranslator rewrites them.
+        /// </summary>
+        private void Run(string aStatement, List<KeyValuePair<string, object>> aParameters, List<SqlResult> aResults)
+        {
+            if (SqlTranslator.IsIf(aStatement, out var lCondition, out var lThen, out var lElse))
+            {
+                var lBranch = Query("SELECT CASE WHEN " + lCondition + " THEN 1 ELSE 0 END", aParameters) == 1 ? lThen : lElse;
+                if (lBranch != null)
+                {
+                    Run(lBranch, aParameters, aResults);
+                }
+                return;
+            }
+            if (SqlTranslator.IsExecuteSql(aStatement, out var lSql))
+            {
+                aResults.AddRange(Execute(lSql, aParameters));
+                return;
+            }
+            if (SqlTranslator.IsDatabaseCommand(aStatement, out var lVerb, out var lName))
+            {
+                var lFile = FileOf(_dataFolder, lName);
+                if (lVerb == "create")
+                {
+                    using (var lNew = new SqliteConnection("Data Source=" + lFile + ";Pooling=False"))
+                    {
+                        lNew.Open();
+                    }
+                }
+                else
+                {
+                    File.Delete(lFile);
+                }
+                aResults.Add(new SqlResult());
+                return;
+            }
+            var lTranslated = SqlTranslator.Translate(aStatement);
+            if (lTranslated == null)
+            {
+                aResults.Add(new SqlResult());
+                return;
+            }
+            using (var lCommand = _connection.CreateCommand())
+            {
+                lCommand.CommandText = lTranslated;
+                foreach (var lParameter in aParameters ?? new List<KeyValuePair<string, object>>())
+                {
+                    lCommand.Parameters.AddWithValue(lParameter.Key, lParameter.Value ?? DBNull.Value);
+                }
+                using (var lReader = lCommand.ExecuteReader())
+                {
+                    if (lReader.FieldCount > 0)
+                    {
+                        aResults.Add(ReadResult(lReader, aStatement));
+                    }
+                    else
+                    {
+                        bool lCounted = Regex.IsMatch(aStatement, @"^(INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase);
+                        aResults.Add(new SqlResult { RowsAffected = lCounted ? lReader.RecordsAffected : -1 });
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// The first value that the T-SQL query aSql gives, as a number.
+        /// </summary>
+        private long Query(string aSql, List<KeyValuePair<string, object>> aParameters)
+        {
+            var lResults = new List<SqlResult>();
+            Run(aSql, aParameters, lResults);
+            return Convert.ToInt64(lResults[0].Rows[0][0]);
+        }
+
+        /// <summary>
+        /// The rows of aReader with their SQL Server types: a column's declared type; else, for
+        /// an expression, the type that aStatement casts it to; else the type of its values.
+        /// </summary>
+        private static SqlResult ReadResult(SqliteDataReader aReader, string aStatement)
         {
             var lResult = new SqlResult
             {
                 Names = new string[aReader.FieldCount],
                 Types = new SqlColumnType[aReader.FieldCount],
             };
+            var lDeclared = new string[aReader.FieldCount];
             for (int i = 0; i < aReader.FieldCount; i++)
             {
                 lResult.Names[i] = aReader.GetName(i);
-                lResult.Types[i] = TypeOf(aReader.GetDataTypeName(i));
+                lDeclared[i] = aReader.GetDataTypeName(i);
             }
             while (aReader.Read())
             {
                 var lRow = new object[aReader.FieldCount];
                 for (int i = 0; i < lRow.Length; i++)
                 {
-                    lRow[i] = aReader.IsDBNull(i) ? null : ReadValue(aReader, i, lResult.Types[i]);
+                    lRow[i] = aReader.IsDBNull(i) ? null : aReader.GetValue(i);
                 }
                 lResult.Rows.Add(lRow);
+            }
+            for (int i = 0; i < lResult.Names.Length; i++)
+            {
+                // Without a declared type SQLite names the kind of the first value.
+                var lCast = Undeclared.Contains(lDeclared[i]) ? SqlTranslator.CastType(aStatement, lResult.Names[i]) : lDeclared[i];
+                var lValue = lResult.Rows.Select(r => r[i]).FirstOrDefault(v => v != null);
+                lResult.Types[i] = lCast != null ? TypeOf(lCast) : lValue is string ? SqlColumnType.NVarChar : lValue is double ? SqlColumnType.Float : lValue is byte[] ? SqlColumnType.VarBinary : SqlColumnType.Int;
+                foreach (var lRow in lResult.Rows.Where(r => r[i] != null))
+                {
+                    lRow[i] = Convert.ChangeType(lRow[i], ClrTypes[lResult.Types[i]], CultureInfo.InvariantCulture);
+                }
             }
             return lResult;
         }
@@ -102,41 +244,27 @@ namespace SqlServer
         /// </summary>
         private static SqlColumnType TypeOf(string aDeclaredType)
         {
-            switch (aDeclaredType.Split('(')[0].Trim().ToLowerInvariant())
+            switch (aDeclaredType.Split('(')[0].Trim('[', ']', ' ').ToLowerInvariant())
             {
                 case "int":
                 case "integer":
                     return SqlColumnType.Int;
+                case "bigint":
+                    return SqlColumnType.BigInt;
                 case "smallint":
                     return SqlColumnType.SmallInt;
                 case "float":
                 case "real":
                     return SqlColumnType.Float;
                 case "datetime":
+                case "datetime2":
                     return SqlColumnType.DateTime;
                 case "bit":
                     return SqlColumnType.Bit;
+                case "varbinary":
+                    return SqlColumnType.VarBinary;
                 default:
                     return SqlColumnType.NVarChar;
-            }
-        }
-
-        private static object ReadValue(SqliteDataReader aReader, int aOrdinal, SqlColumnType aType)
-        {
-            switch (aType)
-            {
-                case SqlColumnType.Int:
-                    return aReader.GetInt32(aOrdinal);
-                case SqlColumnType.SmallInt:
-                    return aReader.GetInt16(aOrdinal);
-                case SqlColumnType.Float:
-                    return aReader.GetDouble(aOrdinal);
-                case SqlColumnType.DateTime:
-                    return aReader.GetDateTime(aOrdinal);
-                case SqlColumnType.Bit:
-                    return aReader.GetBoolean(aOrdinal);
-                default:
-                    return Convert.ToString(aReader.GetValue(aOrdinal), CultureInfo.InvariantCulture);
             }
         }
 

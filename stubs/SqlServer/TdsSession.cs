@@ -1,5 +1,6 @@
 // Part of the stand-in for SQL Server (see Program.cs): the protocol side, apart from the SQL.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
@@ -7,13 +8,16 @@ using System.Text;
 namespace SqlServer
 {
     /// <summary>
-    /// Serves one client connection: reads its TDS messages (PRELOGIN, LOGIN7, SQL batch) and
-    /// answers each through a TdsTokenWriter; the SQL goes to the session's SqliteDatabase.
+    /// Serves one client connection: reads its TDS messages (PRELOGIN, LOGIN7, SQL batch, RPC,
+    /// transaction manager request) and answers each through a TdsTokenWriter; the SQL goes to
+    /// the session's SqliteDatabase.
     /// </summary>
     internal class TdsSession
     {
         // TDS packet types of the client's messages
         private const byte SqlBatch = 0x01;
+        private const byte Rpc = 0x03;
+        private const byte TransactionManager = 0x0E;
         private const byte Login7 = 0x10;
         private const byte PreLogin = 0x12;
 
@@ -21,6 +25,10 @@ namespace SqlServer
         private readonly NetworkStream _stream;
         private readonly string _dataFolder;
         private SqliteDatabase _database;
+        /// <summary>
+        /// The descriptor of the last transaction begun.
+        /// </summary>
+        private long _transaction;
 
         public TdsSession(TcpClient aClient, string aDataFolder)
         {
@@ -53,6 +61,12 @@ namespace SqlServer
                             break;
                         case SqlBatch:
                             RunBatch(lMessage, lAnswer);
+                            break;
+                        case Rpc:
+                            RunRpc(lMessage, lAnswer);
+                            break;
+                        case TransactionManager:
+                            RunTransactionRequest(lMessage, lAnswer);
                             break;
                         default:
                             lAnswer.Error(50000, 16, "The SQL Server stand-in does not serve TDS messages of type " + lType + ".");
@@ -95,8 +109,8 @@ namespace SqlServer
         }
 
         /// <summary>
-        /// LOGIN7: opens the database named there. A database without a file fails the login
-        /// as SQL Server does (4060, then 18456); the password is not checked.
+        /// LOGIN7: opens the database named there (master is always there). A database without a
+        /// file fails the login as SQL Server does (4060, then 18456); the password is not checked.
         /// </summary>
         private bool Login(byte[] aLogin, TdsTokenWriter aAnswer)
         {
@@ -132,9 +146,58 @@ namespace SqlServer
         {
             int lHeadersLength = BitConverter.ToInt32(aBatch, 0);
             var lSql = Encoding.Unicode.GetString(aBatch, lHeadersLength, aBatch.Length - lHeadersLength);
+            Answer(aAnswer, () => _database.Execute(lSql, null));
+        }
+
+        /// <summary>
+        /// RPC request: sp_executesql, whose parameters are the SQL, the parameters' declaration
+        /// and then the parameters' values.
+        /// </summary>
+        private void RunRpc(byte[] aRequest, TdsTokenWriter aAnswer)
+        {
+            Answer(aAnswer, () =>
+            {
+                var lReader = new TdsRequestReader(aRequest);
+                if (lReader.ReadProcedure(out var lName) != TdsRequestReader.SpExecuteSql)
+                {
+                    throw new SqlServerError(2812, 16, "Could not find stored procedure '" + lName + "'.");
+                }
+                var lParameters = lReader.ReadParameters();
+                return _database.Execute((string)lParameters[0].Value, lParameters.GetRange(2, lParameters.Count - 2));
+            });
+        }
+
+        /// <summary>
+        /// Transaction manager request: begin (5), commit (7) or roll back (8) a transaction,
+        /// answered by ENVCHANGE 8, 9 or 10 with the transaction's 8-byte descriptor.
+        /// </summary>
+        private void RunTransactionRequest(byte[] aRequest, TdsTokenWriter aAnswer)
+        {
+            Answer(aAnswer, () =>
+            {
+                var lRequest = new TdsRequestReader(aRequest).ReadUInt16();
+                if (lRequest == 5)
+                {
+                    _database.BeginTransaction();
+                    aAnswer.EnvChange(8, BitConverter.GetBytes(++_transaction), new byte[0]);
+                }
+                else
+                {
+                    _database.EndTransaction(lRequest == 7);
+                    aAnswer.EnvChange((byte)(lRequest == 7 ? 9 : 10), new byte[0], BitConverter.GetBytes(_transaction));
+                }
+                return new List<SqlResult> { new SqlResult() };
+            });
+        }
+
+        /// <summary>
+        /// Sends the results of aRun, or the error it threw.
+        /// </summary>
+        private static void Answer(TdsTokenWriter aAnswer, Func<List<SqlResult>> aRun)
+        {
             try
             {
-                var lResults = _database.Execute(lSql);
+                var lResults = aRun();
                 for (int i = 0; i < lResults.Count; i++)
                 {
                     aAnswer.Result(lResults[i], i == lResults.Count - 1);

@@ -24,6 +24,7 @@ namespace SqlServer
         private static readonly Dictionary<SqlColumnType, byte[]> FixedTypes = new Dictionary<SqlColumnType, byte[]>
         {
             [SqlColumnType.Int] = new byte[] { 0x26, 4 },       // INTN
+            [SqlColumnType.BigInt] = new byte[] { 0x26, 8 },    // INTN
             [SqlColumnType.SmallInt] = new byte[] { 0x26, 2 },  // INTN
             [SqlColumnType.Float] = new byte[] { 0x6D, 8 },     // FLTN
             [SqlColumnType.DateTime] = new byte[] { 0x6F, 8 },  // DATETIMN
@@ -194,6 +195,13 @@ namespace SqlServer
 
         private void WriteTypeInfo(SqlColumnType aType, bool aPlp)
         {
+            if (aType == SqlColumnType.VarBinary)
+            {
+                // BIGVARBINARY, always varbinary(max)
+                _writer.Write((byte)0xA5);
+                _writer.Write((ushort)0xFFFF);
+                return;
+            }
             if (aType != SqlColumnType.NVarChar)
             {
                 _writer.Write(FixedTypes[aType]);
@@ -206,13 +214,14 @@ namespace SqlServer
         }
 
         /// <summary>
-        /// A value of a ROW: its length (0 for NULL), then the value; text as WriteText does.
+        /// A value of a ROW: its length (0 for NULL), then the value; text and binary as
+        /// WriteVariable does.
         /// </summary>
         private void WriteValue(SqlColumnType aType, bool aPlp, object aValue)
         {
-            if (aType == SqlColumnType.NVarChar)
+            if (aType == SqlColumnType.NVarChar || aType == SqlColumnType.VarBinary)
             {
-                WriteText(aPlp, (string)aValue);
+                WriteVariable(aPlp || aType == SqlColumnType.VarBinary, aValue is string lText ? Encoding.Unicode.GetBytes(lText) : (byte[])aValue);
                 return;
             }
             _writer.Write(aValue == null ? (byte)0 : FixedTypes[aType][1]);
@@ -220,6 +229,9 @@ namespace SqlServer
             {
                 case int lInt:
                     _writer.Write(lInt);
+                    break;
+                case long lLong:
+                    _writer.Write(lLong);
                     break;
                 case short lShort:
                     _writer.Write(lShort);
@@ -239,27 +251,27 @@ namespace SqlServer
         }
 
         /// <summary>
-        /// Text as NVARCHAR (length in bytes, 0xFFFF for NULL) or, for nvarchar(max), in PLP form:
-        /// total length (all ones for NULL), then chunks of length and data, ended by a zero length.
+        /// Text or binary with its length in bytes (0xFFFF for NULL) or, for nvarchar(max) and
+        /// varbinary(max), in PLP form: total length (all ones for NULL), then chunks of length and
+        /// data, ended by a zero length.
         /// </summary>
-        private void WriteText(bool aPlp, string aText)
+        private void WriteVariable(bool aPlp, byte[] aBytes)
         {
-            var lBytes = aText == null ? null : Encoding.Unicode.GetBytes(aText);
             if (!aPlp)
             {
-                _writer.Write((ushort)(lBytes?.Length ?? 0xFFFF));
-                _writer.Write(lBytes ?? new byte[0]);
+                _writer.Write((ushort)(aBytes?.Length ?? 0xFFFF));
+                _writer.Write(aBytes ?? new byte[0]);
                 return;
             }
-            _writer.Write(lBytes == null ? ulong.MaxValue : (ulong)lBytes.Length);
-            if (lBytes == null)
+            _writer.Write(aBytes == null ? ulong.MaxValue : (ulong)aBytes.Length);
+            if (aBytes == null)
             {
                 return;
             }
-            if (lBytes.Length > 0)
+            if (aBytes.Length > 0)
             {
-                _writer.Write(lBytes.Length);
-                _writer.Write(lBytes);
+                _writer.Write(aBytes.Length);
+                _writer.Write(aBytes);
             }
             _writer.Write(0);
         }
