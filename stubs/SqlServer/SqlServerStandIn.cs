@@ -54,6 +54,8 @@ namespace SqlServer
                     // Stop() ends the listener and with it this loop.
                     return;
                 }
+                // Each answer's packets go out at once, not held back until the client acknowledges.
+                lClient.NoDelay = true;
                 _ = Task.Run(() => new TdsSession(lClient, _dataFolder).Run());
             }
         }
