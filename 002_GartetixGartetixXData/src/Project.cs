@@ -784,8 +784,7 @@ namespace Gartetix.GartetixX.Data
 		{
 			get
 			{
-				// Throws when ProjectDescriptionBrief is null.
-				return this.ProjectDescriptionBrief.ToLower();
+				return this.ProjectDescriptionBrief?.ToLower() ?? String.Empty;
 			}
 		}
 #endregion

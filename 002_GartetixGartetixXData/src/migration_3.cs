@@ -176,37 +176,6 @@ namespace Gartetix.GartetixX.Data {
         
         public override void Down() {
             DropTable("dbo.vcoopMember");
-            DropTable("dbo.Employee");
-            DropTable("dbo.p_ContactPerson");
-            DropTable("dbo.p_CtryState");
-            DropTable("dbo.p_Address");
-            DropTable("dbo.p_Country");
-            DropTable("dbo.r_LedgerType");
-            DropTable("dbo.p_Ledger");
-            DropTable("dbo.MLM");
-            DropTable("dbo.Ledger");
-            DropTable("dbo.p_Crcy");
-            DropTable("dbo.p_Port");
-            DropTable("dbo.p_Server");
-            DropTable("dbo.p_ServerType");
-            DropTable("dbo.p_RuleContent");
-            DropTable("dbo.p_Rule");
-            DropTable("dbo.p_UserRole");
-            DropTable("dbo.p_RoleFunction");
-            DropTable("dbo.p_Attachment");
-            DropTable("dbo.p_Log");
-            DropTable("dbo.p_Message");
-            DropTable("dbo.p_LogType");
-            DropTable("dbo.p_MsgType");
-            DropTable("dbo.p_MailSvrInfo");
-            DropTable("dbo.p_Profile");
-            DropTable("dbo.p_Function");
-            DropTable("dbo.p_UserGroup");
-            DropTable("dbo.p_Role");
-            DropTable("dbo.p_GroupUser");
-            DropTable("dbo.p_User");
-            DropTable("dbo.r_Status");
-            DropTable("dbo.r_Stage");
         }
     }
 }

@@ -36,6 +36,7 @@ namespace Gartetix.Tests
             var lOutput = ProgramRunner.Run("IxteVio", null, _sqlServer.ConnectionString("Legacy"), "3", lSavePath);
 
             Assert.Contains("All Tasks completed", lOutput);
+            Assert.DoesNotContain("Password", lOutput);
             var lData = JsonSerializer.Deserialize<LegacyTemplateData>(File.ReadAllText(lSavePath));
             // A main row comes once per translation row; the one without translation is left out.
             var lTemplates = lData.BBLEvw_Verwaltung_List.OrderBy(t => t.LEvw_Sprache).ToList();
@@ -48,6 +49,7 @@ namespace Gartetix.Tests
                 Assert.Equal(new DateTime(1753, 1, 1), t.LEvw_t01);
                 Assert.Equal(Gartetix7TemplateFields.EmployeeAbbrevationOrIsResponsible, t.LEvw_i05);
                 Assert.Equal(12.5, t.LEvw_d01);
+                Assert.Equal("Zweiter Text", t.LEvw_x30_02);
             });
             var lContent = Assert.Single(lData.BBLEih_Inhalt_List);
             Assert.Equal((10, "Arial", Gartetix7TemplateFields.EmployeePosition, 0.75, ""), (lContent.LEih_ID, lContent.LEih_Schriftart, lContent.LEih_i05, lContent.LEih_d02, lContent.LEih_sM_02));
@@ -84,14 +86,16 @@ namespace Gartetix.Tests
             lTable.Columns.Add("Null", typeof(object));
             lTable.Columns.Add("Long", typeof(long));
             lTable.Columns.Add("Fraction", typeof(double));
-            lTable.Rows.Add(DBNull.Value, 7L, 2.5);
+            lTable.Columns.Add("Wide", typeof(decimal));
+            lTable.Rows.Add(DBNull.Value, 16777217L, 2.5, 2147483648m);
             var lReader = lTable.CreateDataReader();
             lReader.Read();
 
             Assert.Equal((5, "d", 1.5, 2.5f), (Controller.GetTableInt(lReader, "Null", 5), Controller.GetTableString(lReader, "Null", "d"), Controller.GetTableDouble(lReader, "Null", 1.5), Controller.GetTableFloat(lReader, "Null", 2.5f)));
             Assert.Equal(new DateTime(1753, 1, 1), Controller.GetTableDateTime(lReader, "Null", DateTime.MinValue));
-            Assert.Equal(7, Controller.GetTableInt(lReader, "Long"));
+            Assert.Equal(16777217, Controller.GetTableInt(lReader, "Long"));
             Assert.Throws<InvalidCastException>(() => Controller.GetTableInt(lReader, "Fraction"));
+            Assert.Throws<InvalidCastException>(() => Controller.GetTableInt(lReader, "Wide"));
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Gartetix.Tests
         }
 
         [Fact]
-        public void ScriptsMigration43DownInReverseOrder()
+        public void ScriptsMigrationsDownInReverseOrder()
         {
             var lConnectionString = _sqlServer.ConnectionString("Down");
             using (var lHistory = new HistoryContext(new SqlConnection(lConnectionString), "dbo"))
@@ -68,6 +68,10 @@ namespace Gartetix.Tests
             AssertInOrder(lScript, "ALTER TABLE [dbo].[CounterMasters] ALTER COLUMN [Code]", "DROP TABLE [dbo].[LessonFallbackLicense]",
                 "ALTER TABLE [dbo].[tReports] DROP COLUMN [PmcTo2nd]", "DROP TABLE [dbo].[tblSite]");
             Assert.DoesNotContain("[vcoopMember]", lScript);
+            // migration_3's Down drops only the table that its Up creates.
+            var lInitialScript = Script(lConnectionString, DbMigrator.InitialDatabase);
+            AssertInOrder(lInitialScript, "DROP TABLE [dbo].[tblSite]", "DROP TABLE [dbo].[vcoopMember]");
+            Assert.DoesNotContain("[dbo].[Employee]", lInitialScript);
         }
     }
 }

@@ -155,7 +155,8 @@ namespace Gartetix.Tests
                     new[] { lProject.ProjectComplete, lProject.ToString(), lProject.DisplayName, lProject.FilterDisplayName, lProject.FilterPropertyOne, lProject.FilterPropertyTwo });
                 Assert.Equal("Erika Muster", lProject.ProjectOwnerName);
                 Assert.Equal(new[] { "Archive", "Meetings" }, lProject.BindingListFolders.Select(s => s.FolderShort));
-                Assert.Equal("(DSP)", new Project { ProjectShort = "DSP" }.ProjectComplete);
+                var lUnsaved = new Project { ProjectShort = "DSP" };
+                Assert.Equal(("(DSP)", ""), (lUnsaved.ProjectComplete, lUnsaved.FilterPropertyTwo));
             }
         }
 

@@ -47,6 +47,7 @@ namespace IxteVio
     public DateTime LEvw_t01 { get; set; }
     public string? LEvw_x30_01 { get; set; }
     public DateTime LEvw_t02 { get; set; }
+    public string? LEvw_x30_02 { get; set; }
     public DateTime LEvw_t03 { get; set; }
     public string? LEvw_x30_03 { get; set; }
     public double LEvw_d01 { get; set; }

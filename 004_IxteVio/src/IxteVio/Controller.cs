@@ -19,9 +19,9 @@ namespace IxteVio
         {
             try
             {
-                // Every argument is echoed before validation, including the connection string with
-                // any credentials it holds.
-                foreach (var lArg in args)
+                // Every argument but the connection string, which may hold credentials, is echoed
+                // before validation.
+                foreach (var lArg in args.Skip(1))
                 {
                     Console.WriteLine(lArg);
                 }
@@ -35,9 +35,8 @@ namespace IxteVio
 
                 _connectionString = args[0];
                 Console.WriteLine("ConnectionString Found");
-                // A non-numeric type is not rejected: TryParse leaves 0, and a later connection of
-                // type 0 comes back null.
-                int.TryParse(args[1], out _connectionType);
+                // A non-numeric type throws here.
+                _connectionType = int.Parse(args[1]);
                 Console.WriteLine("ConnectionType Found");
                 SavePath = args[2];
                 Console.WriteLine("Temp SavePath " + SavePath);
@@ -98,12 +97,11 @@ namespace IxteVio
             catch (Exception)
             {
                 Console.WriteLine("TableInt Read failed! Attempting Failsave");
-                // The field is read again as a float through its string form. For example, 3.0
-                // returns 3, while 2.5 rethrows the original cast exception.
-                float lValue = GetTableFloat(aReader, aFieldName, aDefautlValue);
-                // A float holds integers exactly only up to 2^24, so larger values may come back
-                // rounded.
-                if (lValue % 1 == 0)
+                // The field is read again as a double through its string form, the default where
+                // that fails. For example, 3.0 returns 3, while 2.5 or a whole number outside the
+                // int range rethrows the original cast exception.
+                double lValue = double.TryParse(aReader[aFieldName].ToString(), out var lParsed) ? lParsed : aDefautlValue;
+                if (lValue % 1 == 0 && lValue >= int.MinValue && lValue <= int.MaxValue)
                 {
                     return (int)lValue;
                 }
@@ -246,9 +244,9 @@ namespace IxteVio
             }
             catch (Exception)
             {
-                // Errors are logged and swallowed, so null means a failed query as well as an
-                // empty or NULL result.
+                // Errors are logged and rethrown, so null means an empty or NULL result.
                 Console.WriteLine("Error reading ScalarResult!");
+                throw;
             }
             return null;
         }

@@ -95,7 +95,7 @@ namespace IxteVio
           lCurEntry.LEvw_t01 = Controller.GetTableDateTime(lReader, "LEvw_t01", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_01 = Controller.GetTableString(lReader, "LEvw_x30_01", "");
           lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefautlValue: DateTime.MinValue);
-          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_x30_02 = Controller.GetTableString(lReader, "LEvw_x30_02", "");
           lCurEntry.LEvw_t03 = Controller.GetTableDateTime(lReader, "LEvw_t03", aDefautlValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_03 = Controller.GetTableString(lReader, "LEvw_x30_03", "");
           lCurEntry.LEvw_d01 = Controller.GetTableDouble(lReader, "LEvw_d01", 0.0);

@@ -6,7 +6,7 @@ CREATE TABLE BBLEvw_Verwaltung (LEvw_ID int, LEvw_Zuo1 int, LEvw_Zuo2 int, LEvw_
   LEvw_Loeschflag int, LEvw_op_ro int, LEvw_op_ro_D datetime,
   LEvw_i01 int, LEvw_i02 int, LEvw_i03 int, LEvw_i04 int, LEvw_i05 int, LEvw_i06 int, LEvw_i07 int, LEvw_i08 int, LEvw_i09 int, LEvw_i10 int,
   LEvw_i11 int, LEvw_i12 int, LEvw_i13 int, LEvw_i14 int, LEvw_i15 int, LEvw_i16 int, LEvw_i17 int, LEvw_i18 int, LEvw_i19 int, LEvw_i20 int,
-  LEvw_t01 datetime, LEvw_x30_01 nvarchar(30), LEvw_t02 datetime, LEvw_t03 datetime, LEvw_x30_03 nvarchar(30),
+  LEvw_t01 datetime, LEvw_x30_01 nvarchar(30), LEvw_t02 datetime, LEvw_x30_02 nvarchar(30), LEvw_t03 datetime, LEvw_x30_03 nvarchar(30),
   LEvw_d01 float, LEvw_d02 float, LEvw_d03 float, LEvw_d04 float, LEvw_d05 float, LEvw_d06 float, LEvw_d07 float, LEvw_d08 float,
   LEvw_d09 float, LEvw_d10 float, LEvw_d11 float, LEvw_d12 float, LEvw_d13 float, LEvw_d14 float, LEvw_d15 float, LEvw_x100_1 nvarchar(100));
 CREATE TABLE BBLEvw_Verwaltung_Sx (LEvw_IDs int, LEvw_Sprache smallint, LEvw_Bezeichnung nvarchar(100), LEvw_Beschreibung ntext);
@@ -43,8 +43,8 @@ CREATE TABLE BBDBiDf_Felder (DBiDf_ID int, DBiDf_DBiD_ID int, DBiDf_DBiD_FID int
   DBiDf_x30_06 nvarchar(30), DBiDf_x30_07 nvarchar(30), DBiDf_x30_08 nvarchar(30), DBiDf_x30_09 nvarchar(30), DBiDf_x30_10 nvarchar(30));
 CREATE TABLE BBDBiDf_Felder_Sx (DBiDf_IDs int, DBiDf_Sprache smallint, DBiDf_s30_1 nvarchar(30), DBiDf_s50_1 nvarchar(50),
   DBiDf_s100_1 nvarchar(100), DBiDf_sM1 ntext, DBiDf_sM2 ntext);
-INSERT INTO BBLEvw_Verwaltung (LEvw_ID, LEvw_Zuo1, LEvw_Code, LEvw_Erst_Datum, LEvw_i05, LEvw_d01) VALUES
-  (1, 2, 'BB.PROT.DB.TVT.SP.00', '2021-03-04 05:06:07', 3, 12.5), (2, 2, 'BB.PROT.DB.TVT.KO.00', NULL, 0, 0);
+INSERT INTO BBLEvw_Verwaltung (LEvw_ID, LEvw_Zuo1, LEvw_Code, LEvw_Erst_Datum, LEvw_i05, LEvw_d01, LEvw_x30_02) VALUES
+  (1, 2, 'BB.PROT.DB.TVT.SP.00', '2021-03-04 05:06:07', 3, 12.5, 'Zweiter Text'), (2, 2, 'BB.PROT.DB.TVT.KO.00', NULL, 0, 0, NULL);
 INSERT INTO BBLEvw_Verwaltung_Sx VALUES (1, 1, 'Teilnehmer', 'Spalten'), (1, 2, 'Participants', 'Columns');
 INSERT INTO BBLEih_Inhalt (LEih_ID, LEih_vw_ID, LEih_Schriftart, LEih_i05, LEih_d02) VALUES (10, 1, 'Arial', 24, 0.75);
 INSERT INTO BBLEih_Inhalt_Sx VALUES (10, 1, 'Position', replace(hex(zeroblob(2500)), '0', 'x'), NULL);
