@@ -63,6 +63,7 @@ namespace Gartetix.Tests
             using (var lContext = _entities.NewContext())
             {
                 lContext.Projects.Find(lSample.ProjectID).IsArchived = true;
+                lContext.ReportCollectionAttributeValues.Add(new ReportCollectionAttributeValue { ReportCollectionID = lSample.CollectionID, AttributeID = lSample.ClientID, Value = "Muster AG" });
                 lContext.SaveChanges();
             }
 
@@ -86,6 +87,7 @@ namespace Gartetix.Tests
                 Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, lImage.BinaryImage.ImageData);
                 var lCollection = lContext.ReportCollections.Include(s => s.Folder).Include(s => s.ReportCollectionSetting).Single(s => s.Folder.ProjectID == lCopyID);
                 Assert.Equal(("Meetings", "JF", "Calibri"), (lCollection.Folder.FolderShort, lCollection.CollectionShort, lCollection.ReportCollectionSetting.Font_TextAndHeader_FontName));
+                Assert.Equal(new[] { "Client=Muster AG" }, EntitiesFixture.Values(lContext.ReportCollectionAttributeValues.Where(s => s.ReportCollectionID == lCollection.ReportCollectionID && s.Attribute.ProjectID == lCopyID)));
                 Assert.Equal(aCopyWholeAB ? new[] { "MUS" } : new string[0], lContext.CompanyProjectData.Where(s => s.ProjectID == lCopyID).Select(s => s.CompanyShort).ToArray());
             }
         }
