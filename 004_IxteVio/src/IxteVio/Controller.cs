@@ -53,7 +53,7 @@ namespace IxteVio
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        internal static string GetTableString(IDataRecord aReader, string aFieldName, string aDefautlValue = "")
+        internal static string GetTableString(IDataRecord aReader, string aFieldName, string aDefaultValue = "")
         {
             try
             {
@@ -70,13 +70,13 @@ namespace IxteVio
                 throw;
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S1643:Strings should not be concatenated using '+' in a loop", Justification = "<Ausstehend>")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        internal static int GetTableInt(IDataRecord aReader, string aFieldName, int aDefautlValue = 0)
+        internal static int GetTableInt(IDataRecord aReader, string aFieldName, int aDefaultValue = 0)
         {
             try
             {
@@ -100,7 +100,7 @@ namespace IxteVio
                 // The field is read again as a double through its string form, the default where
                 // that fails. For example, 3.0 returns 3, while 2.5 or a whole number outside the
                 // int range rethrows the original cast exception.
-                double lValue = double.TryParse(aReader[aFieldName].ToString(), out var lParsed) ? lParsed : aDefautlValue;
+                double lValue = double.TryParse(aReader[aFieldName].ToString(), out var lParsed) ? lParsed : aDefaultValue;
                 if (lValue % 1 == 0 && lValue >= int.MinValue && lValue <= int.MaxValue)
                 {
                     return (int)lValue;
@@ -112,23 +112,23 @@ namespace IxteVio
                 }
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        internal static float GetTableFloat(IDataRecord aReader, string aFieldName, float aDefautlValue = 0)
+        internal static float GetTableFloat(IDataRecord aReader, string aFieldName, float aDefaultValue = 0)
         {
             try
             {
                 if (aReader[aFieldName] != DBNull.Value)
                 {
-                    float lValue = aDefautlValue;
+                    float lValue = aDefaultValue;
                     // Parsing uses the current culture, so a decimal separator that differs from
                     // the culture's fails and quietly returns the default.
                     if (!float.TryParse(aReader[aFieldName].ToString(), out lValue))
                     {
-                        lValue = aDefautlValue;
+                        lValue = aDefaultValue;
                     }
                     return lValue;
                 }
@@ -139,27 +139,27 @@ namespace IxteVio
                 throw;
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
 
         /// <summary>
-        /// returns aDefautlValue (at least 1753-01-01, min. value in MS SQL Database) if aReader is DBNull
+        /// returns aDefaultValue (at least 1753-01-01, min. value in MS SQL Database) if aReader is DBNull
         /// </summary>
         /// <param name="aReader"></param>
         /// <param name="aFieldName"></param>
-        /// <param name="aDefautlValue"></param>
+        /// <param name="aDefaultValue"></param>
         /// <returns></returns>
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Minor Code Smell", "S1643:Strings should not be concatenated using '+' in a loop", Justification = "<Ausstehend>")]
-        internal static DateTime GetTableDateTime(IDataRecord aReader, string aFieldName, DateTime aDefautlValue = new DateTime())
+        internal static DateTime GetTableDateTime(IDataRecord aReader, string aFieldName, DateTime aDefaultValue = new DateTime())
         {
             // Any default before 1753 is raised to 1753-01-01, because default(DateTime) is year 1
             // and does not fit a SQL Server datetime column.
-            if (aDefautlValue.Year < 1753)
+            if (aDefaultValue.Year < 1753)
             {
-                aDefautlValue = new DateTime(1753, 1, 1);
+                aDefaultValue = new DateTime(1753, 1, 1);
             }
 
             try
@@ -177,13 +177,13 @@ namespace IxteVio
                 throw;
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Reliability", "S1751:Loops with at most one iteration should be refactored", Justification = "<Ausstehend>")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        internal static double GetTableDouble(IDataRecord aReader, string aFieldName, double aDefautlValue = 0)
+        internal static double GetTableDouble(IDataRecord aReader, string aFieldName, double aDefaultValue = 0)
         {
             try
             {
@@ -200,14 +200,14 @@ namespace IxteVio
                 throw;
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
 
 
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        public static bool GetTableBool(IDataRecord aReader, string aFieldName, bool aDefautlValue = false)
+        public static bool GetTableBool(IDataRecord aReader, string aFieldName, bool aDefaultValue = false)
         {
             try
             {
@@ -223,7 +223,7 @@ namespace IxteVio
                 throw;
             }
 
-            return aDefautlValue;
+            return aDefaultValue;
         }
 
         #endregion
@@ -232,11 +232,11 @@ namespace IxteVio
 
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Blocker Code Smell", "S2486:Generic exceptions should not be ignored", Justification = "<Ausstehend>")]
-        public static string? GetScalarResult(DbCommand lDbCommand)
+        public static string? GetScalarResult(DbCommand aDbCommand)
         {
             try
             {
-                var lScalarResult = lDbCommand.ExecuteScalar();
+                var lScalarResult = aDbCommand.ExecuteScalar();
                 if (lScalarResult is not null)
                 {
                     return lScalarResult.ToString();

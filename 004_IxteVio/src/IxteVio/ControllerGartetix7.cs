@@ -57,26 +57,25 @@ namespace IxteVio
           lCurEntry.LEvw_Code = Controller.GetTableString(lReader, "LEvw_Code", "");
           lCurEntry.LEvw_Erst_Firma = Controller.GetTableString(lReader, "LEvw_Erst_Firma", "");
           lCurEntry.LEvw_Erst_Person = Controller.GetTableString(lReader, "LEvw_Erst_Person", "");
-          lCurEntry.LEvw_Erst_Datum = Controller.GetTableDateTime(lReader, "LEvw_Erst_Datum", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_Erst_Datum = Controller.GetTableDateTime(lReader, "LEvw_Erst_Datum", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_cr_U_Nr = Controller.GetTableInt(lReader, "LEvw_cr_U_Nr", 0);
           lCurEntry.LEvw_cr_U_P = Controller.GetTableString(lReader, "LEvw_cr_U_P", "");
           lCurEntry.LEvw_cr_U_F = Controller.GetTableString(lReader, "LEvw_cr_U_F", "");
-          lCurEntry.LEvw_cr_U_D = Controller.GetTableDateTime(lReader, "LEvw_cr_U_D", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_cr_U_D = Controller.GetTableDateTime(lReader, "LEvw_cr_U_D", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_op_rw = Controller.GetTableInt(lReader, "LEvw_op_rw", 0);
           lCurEntry.LEvw_op_rw_UN = Controller.GetTableInt(lReader, "LEvw_op_rw_UN", 0);
           lCurEntry.LEvw_op_rw_DL = Controller.GetTableInt(lReader, "LEvw_op_rw_DL", 0);
           lCurEntry.LEvw_op_rw_T = Controller.GetTableInt(lReader, "LEvw_op_rw_T", 0);
           lCurEntry.LEvw_Loeschflag = Controller.GetTableInt(lReader, "LEvw_Loeschflag", 0);
           lCurEntry.LEvw_op_ro = Controller.GetTableInt(lReader, "LEvw_op_ro", 0);
-          lCurEntry.LEvw_op_ro_D = Controller.GetTableDateTime(lReader, "LEvw_op_ro_D", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_op_ro_D = Controller.GetTableDateTime(lReader, "LEvw_op_ro_D", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_i01 = Controller.GetTableInt(lReader, "LEvw_i01", 0);
           lCurEntry.LEvw_i02 = Controller.GetTableInt(lReader, "LEvw_i02", 0);
           lCurEntry.LEvw_i03 = Controller.GetTableInt(lReader, "LEvw_i03", 0);
           lCurEntry.LEvw_i04 = Controller.GetTableInt(lReader, "LEvw_i04", 0);
           // The column is read as an int first and then cast to Gartetix7TemplateFields. A C# enum
           // cast does not check the value, so a number with no named member is kept as it is.
-          var lTmpInt2 = Controller.GetTableInt(lReader, "LEvw_i05", 0);
-          lCurEntry.LEvw_i05 = (Gartetix7TemplateFields)lTmpInt2;
+          lCurEntry.LEvw_i05 = (Gartetix7TemplateFields)Controller.GetTableInt(lReader, "LEvw_i05", 0);
           lCurEntry.LEvw_i06 = Controller.GetTableInt(lReader, "LEvw_i06", 0);
           lCurEntry.LEvw_i07 = Controller.GetTableInt(lReader, "LEvw_i07", 0);
           lCurEntry.LEvw_i08 = Controller.GetTableInt(lReader, "LEvw_i08", 0);
@@ -92,11 +91,11 @@ namespace IxteVio
           lCurEntry.LEvw_i18 = Controller.GetTableInt(lReader, "LEvw_i18", 0);
           lCurEntry.LEvw_i19 = Controller.GetTableInt(lReader, "LEvw_i19", 0);
           lCurEntry.LEvw_i20 = Controller.GetTableInt(lReader, "LEvw_i20", 0);
-          lCurEntry.LEvw_t01 = Controller.GetTableDateTime(lReader, "LEvw_t01", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_t01 = Controller.GetTableDateTime(lReader, "LEvw_t01", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_01 = Controller.GetTableString(lReader, "LEvw_x30_01", "");
-          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_t02 = Controller.GetTableDateTime(lReader, "LEvw_t02", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_02 = Controller.GetTableString(lReader, "LEvw_x30_02", "");
-          lCurEntry.LEvw_t03 = Controller.GetTableDateTime(lReader, "LEvw_t03", aDefautlValue: DateTime.MinValue);
+          lCurEntry.LEvw_t03 = Controller.GetTableDateTime(lReader, "LEvw_t03", aDefaultValue: DateTime.MinValue);
           lCurEntry.LEvw_x30_03 = Controller.GetTableString(lReader, "LEvw_x30_03", "");
           lCurEntry.LEvw_d01 = Controller.GetTableDouble(lReader, "LEvw_d01", 0.0);
           lCurEntry.LEvw_d02 = Controller.GetTableDouble(lReader, "LEvw_d02", 0.0);
@@ -125,7 +124,7 @@ namespace IxteVio
         // are only returned after every row has been read.
         lReader.Close();
       }
-      catch (Exception ex)
+      catch (Exception)
       { 
         Console.WriteLine("Error reading BBLEvw_Verwaltung!");
         // A bare throw rethrows the exception with its original stack trace. The caller gets no
@@ -179,8 +178,7 @@ namespace IxteVio
           lCurEntry.LEih_i04 = Controller.GetTableInt(lReader, "LEih_i04", 0);
           // Like LEvw_i05, this value goes through an unchecked enum cast, so any integer in the
           // column is accepted.
-          var lTmpInt2 = Controller.GetTableInt(lReader, "LEih_i05", 0);
-          lCurEntry.LEih_i05 = (Gartetix7TemplateFields)lTmpInt2;
+          lCurEntry.LEih_i05 = (Gartetix7TemplateFields)Controller.GetTableInt(lReader, "LEih_i05", 0);
           lCurEntry.LEih_i06 = Controller.GetTableInt(lReader, "LEih_i06", 0);
           lCurEntry.LEih_i07 = Controller.GetTableInt(lReader, "LEih_i07", 0);
           lCurEntry.LEih_i08 = Controller.GetTableInt(lReader, "LEih_i08", 0);
@@ -214,7 +212,7 @@ namespace IxteVio
         }
         lReader.Close();
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         Console.Write("Error reading BBLEih_Inhalt!");
         // The exception is rethrown unchanged after the console message, and any partly filled
@@ -324,9 +322,9 @@ namespace IxteVio
           lCurEntry.DBiD_d01 = Controller.GetTableDouble(lReader, "DBiD_d01", 0);
           lCurEntry.DBiD_d02 = Controller.GetTableDouble(lReader, "DBiD_d02", 0);
           lCurEntry.DBiD_d03 = Controller.GetTableDouble(lReader, "DBiD_d03", 0);
-          lCurEntry.DBiD_t01 = Controller.GetTableDateTime(lReader, "DBiD_t01", aDefautlValue: DateTime.MinValue);
-          lCurEntry.DBiD_t02 = Controller.GetTableDateTime(lReader, "DBiD_t02", aDefautlValue: DateTime.MinValue);
-          lCurEntry.DBiD_t03 = Controller.GetTableDateTime(lReader, "DBiD_t03", aDefautlValue: DateTime.MinValue);
+          lCurEntry.DBiD_t01 = Controller.GetTableDateTime(lReader, "DBiD_t01", aDefaultValue: DateTime.MinValue);
+          lCurEntry.DBiD_t02 = Controller.GetTableDateTime(lReader, "DBiD_t02", aDefaultValue: DateTime.MinValue);
+          lCurEntry.DBiD_t03 = Controller.GetTableDateTime(lReader, "DBiD_t03", aDefaultValue: DateTime.MinValue);
           lCurEntry.DBiD_x30_1 = Controller.GetTableString(lReader, "DBiD_x30_1", "");
           lCurEntry.DBiD_x32_1 = Controller.GetTableString(lReader, "DBiD_x32_1", "");
           lCurEntry.DBiD_x30_2 = Controller.GetTableString(lReader, "DBiD_x30_2", "");
@@ -346,7 +344,7 @@ namespace IxteVio
         }
         lReader.Close();
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         Console.Write("Error reading BBDBiD_Datenblock!");
         // The exception is rethrown with its stack trace after the message, so callers see the
@@ -528,7 +526,7 @@ namespace IxteVio
           }
         }
       }
-      catch (Exception ex)
+      catch (Exception)
       {
         Console.Write("Error reading BBDBiDf_Felder!");
         // Failures in either of the two queries end up here. The rethrow drops all fields and

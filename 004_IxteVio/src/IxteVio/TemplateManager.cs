@@ -8,12 +8,12 @@ namespace IxteVio {
         /// Fonts looked up by template key. The dictionary is static and shared, so any entry added
         /// or replaced here is seen by every later lookup in the process.
         /// </summary>
-        public static Dictionary<string, System.Drawing.Font> gTemplateFonts = new Dictionary<string, System.Drawing.Font>();
+        public static Dictionary<string, Font> gTemplateFonts = new Dictionary<string, Font>();
         /// <summary>
         /// Separate font lookup with the same key type as gTemplateFonts. Keep the two apart so a
         /// key used in one cannot replace a font in the other.
         /// </summary>
-        public static Dictionary<string, System.Drawing.Font> gCoreDataTemplateFonts = new Dictionary<string, System.Drawing.Font>();
+        public static Dictionary<string, Font> gCoreDataTemplateFonts = new Dictionary<string, Font>();
         /// <summary>
         /// Each key maps to a pair of brushes. Both brushes belong to that key, and replacing the
         /// tuple replaces both at once.
