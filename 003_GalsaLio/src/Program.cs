@@ -144,8 +144,6 @@ internal class Program
                                 Directory.CreateDirectory(tempCopyPath);
                             }
 
-                            Path.Combine(new string[] { tempCopyPath });
-
                             System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance);
 
                             foreach (string line in File.ReadAllLines(Path.Combine(tempCopyPath, tempLiz), System.Text.Encoding.GetEncoding(1252)))
@@ -258,40 +256,32 @@ internal class Program
                                         }
                                         break;
                                     case ("lizenzen"):
-                                        int parsingResult = 0;
-                                        if (!Int32.TryParse(splitted[1], out parsingResult))
+                                        if (!Int32.TryParse(splitted[1], out availableLicences))
                                         {
                                             Console.WriteLine("ErrorCode: Liz0004 - Error while reading LicenceFile - AvailableLicences");
                                             wasError = true;
                                         }
-                                        availableLicences = parsingResult;
                                         break;
                                     case ("tage"):
-                                        int parsingResultTage = 0;
-                                        if (!Int32.TryParse(splitted[1], out parsingResultTage))
+                                        if (!Int32.TryParse(splitted[1], out licenceDays))
                                         {
                                             Console.WriteLine("ErrorCode: Liz0004 - Error while reading LicenceFile - LicenceDays");
                                             wasError = true;
                                         }
-                                        licenceDays = parsingResultTage;
                                         break;
                                     case ("light_version"):
-                                        int parsingResultLightVersion = 99;
-                                        if (!Int32.TryParse(splitted[1], out parsingResultLightVersion))
+                                        if (!Int32.TryParse(splitted[1], out lightVersion))
                                         {
                                             Console.WriteLine("ErrorCode: Liz0004 - Error while reading LicenceFile - LightVersion");
                                             wasError = true;
                                         }
-                                        lightVersion = parsingResultLightVersion;
                                         break;
                                     case ("readonlyl"):
-                                        int parsingAvailableReadOnlies = 0;
-                                        if (!Int32.TryParse(splitted[1], out parsingAvailableReadOnlies))
+                                        if (!Int32.TryParse(splitted[1], out availableReadOnly))
                                         {
                                             Console.WriteLine("ErrorCode: Liz0004 - Error while reading LicenceFile - AvailableReadOnlyLicences");
                                             wasError = true;
                                         }
-                                        availableReadOnly = parsingAvailableReadOnlies;
                                         break;
                                 }
                                 if (!String.IsNullOrWhiteSpace(data))
