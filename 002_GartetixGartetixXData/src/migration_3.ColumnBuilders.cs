@@ -6,7 +6,7 @@ namespace Gartetix.GartetixX.Data
     
     public sealed partial class migration_3 : DbMigration, IMigrationMetadata
     {
-        private sealed partial class gf
+        private sealed partial class ColumnBuilders
         {
             /// <summary>
             /// Builds a required int column: nullable: false makes EF emit NOT NULL, so adding it
