@@ -625,7 +625,7 @@ namespace Gartetix.GartetixX.Data
 
 					foreach (var lFunction in aContext.Functions.AsNoTracking().Where(s => s.ProjectID == aSourceProjectId).ToList())
 					{
-						var lCopyFunction = Gartetix.GartetixX.Data.Function.DeepCopy(aEnvironment, aContext, lFunction.FunctionID, aApplyDisabledFlags);
+						var lCopyFunction = Function.DeepCopy(aEnvironment, aContext, lFunction.FunctionID, aApplyDisabledFlags);
 						if (lCopyFunction != null)
 						{
 							lCopyFunction.ProjectID = lCopyProject.ProjectID;
@@ -646,9 +646,9 @@ namespace Gartetix.GartetixX.Data
 					// values can refer to attributes that already exist in the database.
 					aContext.SaveChanges();
 
-					foreach (var lHeaderFooterImages in lSourceProject.HeaderFooterImages)
+					foreach (var lHeaderFooterImage in lSourceProject.HeaderFooterImages)
 					{
-						var lCopyHeaderFooterImage = Gartetix.GartetixX.Data.ProjectHeaderFooterImage.DeepCopy(aEnvironment, aContext, lHeaderFooterImages.ProjectHeaderFooterImageID);
+						var lCopyHeaderFooterImage = ProjectHeaderFooterImage.DeepCopy(aEnvironment, aContext, lHeaderFooterImage.ProjectHeaderFooterImageID);
 						if (lCopyHeaderFooterImage != null)
 						{
 							lCopyProject.HeaderFooterImages.Add(lCopyHeaderFooterImage);
@@ -659,7 +659,7 @@ namespace Gartetix.GartetixX.Data
 					var lProjectAttributeValues = aContext.ProjectAttributeValues.AsNoTracking().Where(s => s.ProjectID == aSourceProjectId).ToList();
 					foreach (var lProjectAttributeValue in lProjectAttributeValues)
 					{
-						var lCopyProjectAttributeValue = Gartetix.GartetixX.Data.ProjectAttributeValue.DeepCopy(
+						var lCopyProjectAttributeValue = ProjectAttributeValue.DeepCopy(
 							aEnvironment
 							, aContext
 							, lProjectAttributeValue.ProjectAttributeValueID
@@ -673,7 +673,7 @@ namespace Gartetix.GartetixX.Data
 
 					foreach (var lFolder in lSourceProject.Folders)
 					{
-						var lCopyFolder = Gartetix.GartetixX.Data.Folder.DeepCopy(aEnvironment, aContext, lFolder.FolderID, lCopyProject.ProjectID, aIncludeChilds, aApplyDisabledFlags);
+						var lCopyFolder = Folder.DeepCopy(aEnvironment, aContext, lFolder.FolderID, lCopyProject.ProjectID, aIncludeChilds, aApplyDisabledFlags);
 						if (lCopyFolder != null)
 						{
 							lCopyProject.Folders.Add(lCopyFolder);
@@ -730,7 +730,7 @@ namespace Gartetix.GartetixX.Data
 			}
 			catch (Exception)
 			{
-				aEnvironment.Log(ErrorLogLevel.Error, "Project.DeepCopy", "Error while generating deep copy for Project: " + aSourceProjectId + "");
+				aEnvironment.Log(ErrorLogLevel.Error, "Project.DeepCopy", "Error while generating deep copy for Project: " + aSourceProjectId);
 				// Logs the source ID and rethrows. Rows saved before the failure stay in the
 				// database.
 				throw;

@@ -74,7 +74,7 @@ namespace Gartetix.GartetixX.Data
 			}
 			catch (Exception)
 			{
-				aEnvironment.Log(ErrorLogLevel.Error, "ProjectHeaderFooterImage.DeepCopy", "Error while generating deep copy for ProjectHeaderFooterImage: " + aSourceHeaderFooterId + "");
+				aEnvironment.Log(ErrorLogLevel.Error, "ProjectHeaderFooterImage.DeepCopy", "Error while generating deep copy for ProjectHeaderFooterImage: " + aSourceHeaderFooterId);
 				throw;
 			}
 		}

@@ -513,7 +513,7 @@ namespace Gartetix.GartetixX.Data
                         lProject = lFolder.Project ?? aContext.Projects.AsNoTracking().Include(s => s.ProjectAttributeValues.Select(x => x.Attribute)).FirstOrDefault(x => x.ProjectID == lFolder.ProjectID);
 
                         var lAttributeInheritanceCondition = lProject.AttributeProjectInheritance;
-                        var lParentAttributeValues = (IEnumerable<AttributeValue>)null;
+                        IEnumerable<AttributeValue> lParentAttributeValues = null;
                         switch (lAttributeInheritanceCondition)
                         {
                             case AttributeProjectInheritance.ProjectToCollection:
@@ -552,7 +552,7 @@ namespace Gartetix.GartetixX.Data
                                     // 7) Prüfen ob dass Attribut schon in die ReportCollectionAttributeValue-Liste vorhanden ist (Verhinderung von doppelten Eintragungen)
                                     if (!lChildAttributeValues.Any(x => x.AttributeID == lAttributeValue.AttributeID && x.Value == lAttributeValue.Value && x.AttributeOptionID == lAttributeValue.AttributeOptionID))
                                     {
-                                        var lNewValue = (string)null;
+                                        string lNewValue = null;
                                         var lIncrementalAttributeSave = false;
                                         // 7.1.5) if Attibut.DataType.Incremental wird eine Methode aufeerrufen, welche den Countervalue.Wert um 1 erhoeht und neuen Wert hinzufuegt.
                                         if (lAttributeValue.Attribute.AttributeDataType == AttributeDataType.Incremental)
@@ -774,9 +774,9 @@ namespace Gartetix.GartetixX.Data
                         }
                     }
 
-                    foreach (var lSourceDefaultReportCollectionMailTextBlocks in lSourceCollection.DefaultReportCollectionMailTextBlocks)
+                    foreach (var lSourceDefaultReportCollectionMailTextBlock in lSourceCollection.DefaultReportCollectionMailTextBlocks)
                     {
-                        var lNewTextBlock = ReportCollectionDefaultMailTextblock.DeepCopy(aEnvironment, aContext, lSourceDefaultReportCollectionMailTextBlocks.ReportCollectionDefaultTextblockID, aTargetProjectId);
+                        var lNewTextBlock = ReportCollectionDefaultMailTextblock.DeepCopy(aEnvironment, aContext, lSourceDefaultReportCollectionMailTextBlock.ReportCollectionDefaultTextblockID, aTargetProjectId);
                         if (lNewTextBlock != null)
                         {
                             lCollectionCopy.DefaultReportCollectionMailTextBlocks.Add(lNewTextBlock);
@@ -808,10 +808,10 @@ namespace Gartetix.GartetixX.Data
                     var lChapters = aContext.Chapters.AsNoTracking().Where(s => s.ReportCollectionID == aSourceCollectionId).ToList();
                     if (lChapters.Any())
                     {
-                        foreach (var i in lChapters)
+                        foreach (var lChapter in lChapters)
                         {
                             // Set ChapterLevel so its sorted by the model
-                            i.GetChapterLevel(aContext);
+                            lChapter.GetChapterLevel(aContext);
                         }
 
                         // .Value throws when every ChapterLevel is still null after
